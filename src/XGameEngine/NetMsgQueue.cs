@@ -9,24 +9,25 @@ namespace XGameEngine
     public class NetMsgQueue
     {
         private Queue<NetMsgItem> m_msgQueue = new Queue<NetMsgItem>(128);
+        // Filled on the socket's threads and emptied on the main thread.
         public void Clear()
         {
-            m_msgQueue.Clear();
+            lock (m_msgQueue) m_msgQueue.Clear();
         }
 
         public void Put(NetMsgItem msg)
         {            
-            m_msgQueue.Enqueue(msg);
+            lock (m_msgQueue) m_msgQueue.Enqueue(msg);
         }
 
         public bool Empty()
         {
-            return m_msgQueue.Count == 0;
+            lock (m_msgQueue) return m_msgQueue.Count == 0;
         }
 
         public NetMsgItem Get()
         {
-            return m_msgQueue.Dequeue();
+            lock (m_msgQueue) return m_msgQueue.Dequeue();
         }
     }
 }

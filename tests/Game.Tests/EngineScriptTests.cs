@@ -90,3 +90,26 @@ public class EngineScriptTests
         Assert.False(done.anim.enabled);
     }
 }
+
+public class ArrowIndicatorGeneratorTests
+{
+    [Fact]
+    public void MakesMaxCellCountCellsEachCurveAdvancedDeltaTimeMore()
+    {
+        UnityPlayer.Reset();
+        var cell = new GameObject("Cell");
+        new GameObject("Curve").transform.SetParent(cell.transform);
+        cell.transform.GetChild(0).gameObject.AddComponent<NcCurveAnimation>();
+        var gen = new GameObject("Generator").AddComponent<ArrowIndicatorGenerator>();
+        gen.IndicatorCell = cell;
+        gen.MaxCellCount = 4;
+        gen.DeltaTime = 0.5f;
+        UnityPlayer.Frame();
+        Assert.Equal(4, gen.transform.childCount);
+        for (int i = 0; i < 4; i++)
+        {
+            Assert.Equal(Vector3.zero, gen.transform.GetChild(i).localPosition);
+            Assert.Equal(i * 0.5f, gen.transform.GetChild(i).GetComponentInChildren<NcCurveAnimation>().GetElapsedTime(), 4);
+        }
+    }
+}
