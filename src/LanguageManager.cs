@@ -149,14 +149,12 @@ public class LanguageManager : XGameEngine.UnityAllSceneSingleton<LanguageManage
 		int firstRun = PlayerPrefs.GetInt("firstRun");
 		if(!PlayerPrefs.HasKey("firstRun"))
 		{
-			// Detection matches by substring on the enum name, so order matters: "Chinese" is
-			// tested first and catches traditional as well as simplified Chinese.
+			// Detection matches by substring on the enum name.
 			string abc=Application.systemLanguage.ToString();
 			
             Util.Log("系统语言--" + abc);
-            // Because the plain "Chinese" test comes first, a ChineseTraditional device is stored
-            // as ChineseSimplified and the traditional branch below never matches.
-            if (abc.Contains("ChineseSimplified") || abc.Contains("Chinese"))
+            // The plain "Chinese" language counts as simplified; traditional is tested below.
+            if (abc.Contains("ChineseSimplified") || abc == "Chinese")
             {
                 CurrentLanguage = SystemLanguage.ChineseSimplified;
 

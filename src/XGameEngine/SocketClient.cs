@@ -111,12 +111,15 @@ namespace XGameEngine
                     int n = socket.Receive(buffer);
                     byte[] data = new byte[n];
                     Array.Copy(buffer, data, n);
+                    // The peer closed: the socket is closed before the event, so Connected is false by then.
+                    if (n == 0) socket.Close();
                     Raise(OnReceiveEvent, SocketError.Success, data);
                     if (n == 0) return;
                 }
             }
             catch (Exception e)
             {
+                socket.Close();
                 if (socket == _socket) Raise(OnErrorEvent, e is SocketException ? ((SocketException)e).SocketErrorCode : SocketError.NotConnected, null);
             }
         }

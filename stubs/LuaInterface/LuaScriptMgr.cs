@@ -92,6 +92,7 @@ return {wrap = wrap, mkclass = mkclass, metas = metas, cache = cache}
         PushCSFunction(lua, ToStringOf, false);
         lua.Call(3, 1);
         helpersRef = lua.Ref(LuaRegistry.Index);
+        LuaBinder.Bind(lua.Handle);
     }
 
     public IntPtr GetL()

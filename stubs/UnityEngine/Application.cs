@@ -17,7 +17,7 @@ namespace UnityEngine
 
     public enum SystemLanguage
     {
-        ChineseSimplified, ChineseTraditional, English, French, German, Indonesian, Italian, Japanese,
+        Chinese, ChineseSimplified, ChineseTraditional, English, French, German, Indonesian, Italian, Japanese,
         Portuguese, Russian, Spanish, Thai, Turkish, Vietnamese, Unknown
     }
 
@@ -67,10 +67,10 @@ namespace UnityEngine
             get { return Setting("UNITY_PERSISTENT_DATA_PATH", Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "Game")); }
         }
 
-        /// <summary>UNITY_STREAMING_ASSETS_PATH, by default the Data folder beside the program.</summary>
+        /// <summary>UNITY_STREAMING_ASSETS_PATH, by default the data folder beside the program.</summary>
         public static string streamingAssetsPath
         {
-            get { return Setting("UNITY_STREAMING_ASSETS_PATH", Path.Combine(AppContext.BaseDirectory, "Data")); }
+            get { return Setting("UNITY_STREAMING_ASSETS_PATH", Path.Combine(AppContext.BaseDirectory, "data")); }
         }
 
         /// <summary>Unloads the current scene's objects, keeping those marked DontDestroyOnLoad, then loads the named scene at the end of the frame.</summary>

@@ -1,0 +1,39 @@
+using System.Collections.Generic;
+
+public enum SceneID
+{
+    None,
+    Attack,
+    Replay,
+}
+
+/// <summary>
+/// A scene of the game; scenes once made are cached until ClearCacheScene.
+/// </summary>
+public class SceneBase
+{
+    private static readonly List<SceneBase> _cache = new List<SceneBase>();
+
+    public SceneBase(SceneID id)
+    {
+        ID = id;
+        _cache.Add(this);
+    }
+
+    public SceneID ID { get; private set; }
+
+    public static void ClearCacheScene()
+    {
+        _cache.Clear();
+    }
+}
+
+public class SceneManager : XGameEngine.UnityAllSceneSingleton<SceneManager>
+{
+    public SceneBase CurrentScene { get; set; }
+
+    public SceneID CurrSceneID
+    {
+        get { return CurrentScene != null ? CurrentScene.ID : SceneID.None; }
+    }
+}
