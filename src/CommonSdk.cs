@@ -541,7 +541,7 @@ public sealed class CommonSdk : UnityAllSceneSingleton<CommonSdk>
 			string text = Convert.ToChar(bytes[i]).ToString();
 			if (!regex.IsMatch(text))
 			{
-				stringBuilder.Append("%" + Convert.ToString(bytes[i], 16));
+				stringBuilder.Append("%" + bytes[i].ToString("x2"));
 			}
 			else
 			{

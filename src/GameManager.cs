@@ -919,6 +919,7 @@ public class GameManager: UnityAllSceneSingleton<GameManager>//MonoBehaviour, II
         UnityAllSceneSingleton<DownloadService>.Create();
         CreateTouchSystem();
 
+        UnityAllSceneSingleton<SceneManager>.Create();
         UnityAllSceneSingleton<MapManager>.Create();
         Singleton<MainCharacter>.Create();
         UnityAllSceneSingleton<MaterialManager>.Create();

@@ -152,7 +152,15 @@ return {wrap = wrap, mkclass = mkclass, metas = metas, cache = cache}
 
     static int Trampoline(IntPtr L)
     {
-        Lua lua = Lua.FromIntPtr(L);
+        Lua lua;
+        try
+        {
+            lua = Lua.FromIntPtr(L);
+        }
+        catch (Exception)
+        {
+            return 0; // a finalizer run while the state is closed
+        }
         LuaCSFunction f = functions[(int)lua.ToInteger(Lua.UpValueIndex(1))];
         try
         {
@@ -356,7 +364,8 @@ return {wrap = wrap, mkclass = mkclass, metas = metas, cache = cache}
         else if (o is Enum) Push(L, (Enum)o);
         else if (o is LuaStringBuffer) lua.PushBuffer(((LuaStringBuffer)o).buffer);
         else if (o is LuaFunction) ((LuaFunction)o).Push(L);
-        else if (o.GetType().IsPrimitive) lua.PushNumber(Convert.ToDouble(o));
+        else if (o is float || o is double) lua.PushNumber(Convert.ToDouble(o));
+        else if (o.GetType().IsPrimitive) lua.PushInteger(Convert.ToInt64(o));
         else PushObject(L, o);
     }
 

@@ -36,7 +36,8 @@ namespace UnityEngine
     public class AndroidJavaObject : IDisposable
     {
         public IntPtr GetRawObject() { return IntPtr.Zero; }
-        public T GetStatic<T>(string fieldName) { return default(T); }
+        /// <summary>An object field (such as the current activity) is a blank object; any other, its default.</summary>
+        public T GetStatic<T>(string fieldName) { return typeof(T) == typeof(AndroidJavaObject) ? (T)(object)new AndroidJavaObject() : default(T); }
         public T CallStatic<T>(string methodName, params object[] args) { return default(T); }
         public void CallStatic(string methodName, params object[] args) { }
         public void Dispose() { }

@@ -94,4 +94,134 @@ public class GameManagerTests : GameTestBase
         Assert.True(gm.CheckWhiteList("tester"));
         Assert.False(gm.CheckWhiteList("stranger"));
     }
+
+    /// <summary>A game server on loopback that accepts each connection and, when asked, closes it at once.</summary>
+    sealed class Peer : IDisposable
+    {
+        readonly TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
+        public volatile bool CloseAtOnce;
+        public int Accepted;
+        public Peer()
+        {
+            listener.Start();
+            new Thread(() =>
+            {
+                try
+                {
+                    while (true)
+                    {
+                        TcpClient c = listener.AcceptTcpClient();
+                        Interlocked.Increment(ref Accepted);
+                        if (CloseAtOnce) c.Close();
+                    }
+                }
+                catch (Exception) { }
+            }) { IsBackground = true }.Start();
+        }
+        public int Port { get { return ((IPEndPoint)listener.LocalEndpoint).Port; } }
+        public void Dispose() { listener.Stop(); }
+    }
+
+    ServerData Zone(int port, int state)
+    {
+        var zone = new ZoneInfo { ZoneId = 1, State = state, TipString = "closed", ZoneConnectIP = new ZoneConnectInfo { ip = "127.0.0.1", port = port } };
+        var server = new ServerData { ServerId = 1, Zones = new List<ZoneInfo> { zone } };
+        gm.CurZoneInfo = zone;
+        return server;
+    }
+
+    void LogIn(LoopbackHttp portal)
+    {
+        int code = -1;
+        gm.QuickLogin(portal.Url + "login", (s, e) => code = e.ErrorCode);
+        Until(() => code == 0);
+    }
+
+    static LoopbackHttp Portal(string dataDir)
+    {
+        string list = File.ReadAllText(Path.Combine(dataDir, "portal", "serverlist.json"));
+        string login = File.ReadAllText(Path.Combine(dataDir, "portal", "login.json"));
+        return new LoopbackHttp(path => Tuple.Create(200, path == "/login" ? login : list));
+    }
+
+    [Fact]
+    public void LoginGameServerConnectsThenReconnectsAndFinallyLogsOut()
+    {
+        StartGame();
+        Lua("calls = {} function OnReConnect(n) calls[#calls + 1] = 'reconnect' .. n end " +
+            "function OnSocketError() errors = (errors or 0) + 1 end " +
+            "function OnLoginOut(state, tips) calls[#calls + 1] = 'out' .. state .. tips end");
+        using (var portal = Portal(dataDir))
+        using (var peer = new Peer())
+        {
+            Environment.SetEnvironmentVariable("PORTAL_URL", portal.Url);
+            int code = -1;
+            gm.LoginGameServer(Zone(peer.Port, 1), (s, e) => code = e.ErrorCode);
+            Assert.Equal(9, code);
+
+            LogIn(portal);
+            code = -1;
+            gm.LoginGameServer(Zone(peer.Port, 1), (s, e) => code = e.ErrorCode);
+            Until(() => code == 0);
+            Assert.True(gm.NetConnector.Connected);
+
+            peer.CloseAtOnce = true;
+            gm.NetConnector.Close();
+            gm.NetConnector.ReConnect();
+            Until(() => Equals(Lua("return errors"), 2.0));
+            Assert.Equal("reconnect1", Lua("return table.concat(calls, ',')"));
+            UnityPlayer.Frame(ConstTable.ReConnectInterval);
+            Until(() => Equals(Lua("return errors"), 3.0));
+            UnityPlayer.Frame(ConstTable.ReConnectInterval);
+            Until(() => Equals(Lua("return errors"), 4.0));
+            Until(() => Equals(Lua("return #calls"), 4.0));
+            Assert.Equal("reconnect1,reconnect2,reconnect3,out1closed", Lua("return table.concat(calls, ',')"));
+        }
+    }
+
+    static byte[] Body(object msg)
+    {
+        var ms = new MemoryStream();
+        ProtoBuf.Serializer.NonGeneric.Serialize(ms, msg);
+        return ms.ToArray();
+    }
+
+    [Fact]
+    public void ChatDebugCommandsPingAndGameContentRequest()
+    {
+        StartGame();
+        Lua("sends = {} function OnSendCommand(name) sends[#sends + 1] = name end " +
+            "got = {} function OnNetMessage(name) got[#got + 1] = name end");
+        using (var portal = Portal(dataDir))
+        using (var peer = new Peer())
+        {
+            LogIn(portal);
+            int code = -1;
+            gm.LoginGameServer(Zone(peer.Port, 2), (s, e) => code = e.ErrorCode);
+            Until(() => code == 0);
+
+            foreach (string command in new[] { "///Debug ShowError 1", "///Debug FT 1" })
+                GameManager.SendCommand(new PBChat.chat_req { chatMsg = new PBChat.chat_msg { content = Body(new PBChat.user_chat { msg = command }) } });
+            Assert.True(gm.ShowError);
+            Assert.True(gm.FilterTest);
+            Assert.Equal(0.0, Lua("return #sends"));
+
+            gm.StartPing();
+            UnityPlayer.Frame(59);
+            Assert.Equal(0.0, Lua("return #sends"));
+            UnityPlayer.Frame(2);
+            Assert.Equal("PBPing.ping_req", Lua("return sends[1]"));
+            UnityPlayer.Frame(60);
+            Assert.Equal(2.0, Lua("return #sends"));
+            gm.StopPing();
+            UnityPlayer.Frame(120);
+            Assert.Equal(2.0, Lua("return #sends"));
+
+            string temp = ResourcesManager.Instance.WriteablePath + ConstTable.TempUserGameContentFile;
+            Directory.CreateDirectory(Path.GetDirectoryName(temp));
+            File.WriteAllBytes(temp, Body(new PBAttack.scene_load_data()));
+            GameManager.SendCommand(new PBAttack.req_user_game_content());
+            Until(() => Equals(Lua("return got[#got]"), "PBAttack.scene_load_data"));
+        }
+    }
 }
