@@ -16,8 +16,8 @@ public enum AppType
 }
 
 /// <summary>
-/// The game's limits, intervals and file names. The portal, app type and channel platform come
-/// from settings.json in the game's data folder; PORTAL_URL overrides the portal.
+/// The game's limits, intervals and file names. The portal, app type, channel platform and Lua
+/// entry come from settings.json in the game's data folder; PORTAL_URL overrides the portal.
 /// </summary>
 public static class ConstTable
 {
@@ -53,6 +53,14 @@ public static class ConstTable
     public static AppType CurrentAppType()
     {
         return (AppType)Enum.Parse(typeof(AppType), Setting("AppType", "AT_STANDALONE"));
+    }
+
+    /// <summary>
+    /// The game's Lua entry file, under the data folder.
+    /// </summary>
+    public static string LuaEntry()
+    {
+        return Setting("LuaEntry", "lua/main.lua");
     }
 
     public static string CurrentPlatform()

@@ -12,7 +12,6 @@ namespace UnityEngine
         internal class Invocation { public MonoBehaviour target; public string method; public float at; }
 
         internal static readonly List<Invocation> invokes = new List<Invocation>();
-        static readonly Dictionary<string, Action> scenes = new Dictionary<string, Action>();
         static string pendingScene;
         static float fixedTime;
 
@@ -21,9 +20,6 @@ namespace UnityEngine
         internal static event Action<float> FrameStepped;
 
         public static bool QuitRequested { get; private set; }
-
-        /// <summary>Names a scene: loading it runs build, which makes the scene's objects.</summary>
-        public static void RegisterScene(string name, Action build) { scenes[name] = build; }
 
         public static string LoadedScene { get; private set; }
 
@@ -86,28 +82,42 @@ namespace UnityEngine
             if (pendingScene != null) LoadPendingScene();
         }
 
-        /// <summary>Runs frames until Application.Quit, or until the given seconds of frames have passed.</summary>
-        public static void Run(float seconds = float.PositiveInfinity, float frameTime = 0.02f)
+        /// <summary>
+        /// The player's program: loads the first scene (UNITY_FIRST_SCENE, by default "Initialize")
+        /// and runs frames in real time until Application.Quit, or for the seconds given first on
+        /// the command line; then the application quits.
+        /// </summary>
+        public static void Main(string[] args)
         {
-            for (float t = 0; t < seconds && !QuitRequested; t += frameTime)
+            float seconds = args.Length > 0 ? float.Parse(args[0], System.Globalization.CultureInfo.InvariantCulture) : float.PositiveInfinity;
+            string first = Environment.GetEnvironmentVariable("UNITY_FIRST_SCENE");
+            Application.LoadLevel(string.IsNullOrEmpty(first) ? "Initialize" : first);
+            var clock = System.Diagnostics.Stopwatch.StartNew();
+            Frame();
+            Focus(true);
+            while (!QuitRequested && clock.Elapsed.TotalSeconds < seconds)
             {
-                Frame(frameTime);
-                if (!float.IsPositiveInfinity(seconds)) continue;
-                System.Threading.Thread.Sleep((int)(frameTime * 1000));
+                System.Threading.Thread.Sleep(20);
+                Frame();
             }
+            if (!QuitRequested) { QuitRequested = true; Each("OnApplicationQuit"); }
         }
 
-        /// <summary>Destroys what DontDestroyOnLoad does not keep, then builds the named scene.</summary>
+        /// <summary>
+        /// Destroys what DontDestroyOnLoad does not keep, then loads the named scene. Scenes are
+        /// not stored here: a scene holds one object of its name with the project's component of
+        /// that name.
+        /// </summary>
         static void LoadPendingScene()
         {
             string name = pendingScene;
             pendingScene = null;
             foreach (GameObject go in GameObject.all.ToArray())
                 if (go && go.transform.parent == null && !go.keepOnLoad) Object.DestroyImmediate(go);
-            Action build;
-            if (!scenes.TryGetValue(name, out build)) { Debug.LogError("Scene '" + name + "' is not registered"); return; }
+            Type type = AppDomain.CurrentDomain.GetAssemblies().Select(a => a.GetType(name)).FirstOrDefault(t => t != null && typeof(MonoBehaviour).IsAssignableFrom(t));
+            if (type == null) { Debug.LogError("Scene '" + name + "' not found"); return; }
             LoadedScene = name;
-            build();
+            new GameObject(name).AddComponent(type);
         }
 
         /// <summary>Starts the player afresh: no objects, no pending work, the clock at zero.</summary>
