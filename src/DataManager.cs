@@ -14,6 +14,7 @@ public class DataManager : XGameEngine.UnityAllSceneSingleton<DataManager>
     public static Dictionary<uint, skill.buffer_item> skill_buffer = new Dictionary<uint, skill.buffer_item>();
     public static Dictionary<uint, skill.buffer_effect_item> skill_buffer_effect = new Dictionary<uint, skill.buffer_effect_item>();
     public static Dictionary<uint, guild.guildtech_levelup_item> guildtech_levelup_items = new Dictionary<uint, guild.guildtech_levelup_item>();
+    public static Dictionary<uint, battleship.ship_base_item> battleship_ship_base = new Dictionary<uint, battleship.ship_base_item>();
     public static Dictionary<uint, battleship.ship_model_item> battleship_ship_model = new Dictionary<uint, battleship.ship_model_item>();
     public static Dictionary<uint, battleship.model_levelup_item> battleship_model_levelup = new Dictionary<uint, battleship.model_levelup_item>();
     public static Dictionary<uint, artillery.model_levelup_item> artillery_levelup = new Dictionary<uint, artillery.model_levelup_item>();
@@ -39,6 +40,7 @@ public class DataManager : XGameEngine.UnityAllSceneSingleton<DataManager>
     public override void OnInit()
     {
         battleship.tb ships = Load<battleship.tb>("battleship");
+        Fill(battleship_ship_base, ships.ship_base, r => r.id);
         Fill(battleship_ship_model, ships.ship_model, r => r.id);
         Fill(battleship_model_levelup, ships.model_levelup, r => r.id);
         Fill(artillery_levelup, Load<artillery.tb>("artillery").model_levelup, r => r.id);

@@ -3,8 +3,10 @@ using System.Collections.Generic;
 public enum SceneID
 {
     None,
+    Home,
     Attack,
     Replay,
+    BattleEvent,
 }
 
 /// <summary>
@@ -25,6 +27,30 @@ public class SceneBase
     public static void ClearCacheScene()
     {
         _cache.Clear();
+    }
+}
+
+public class HomeScene : SceneBase
+{
+    public HomeScene() : base(SceneID.Home)
+    {
+    }
+}
+
+/// <summary>
+/// A battle event, with the ships taking part.
+/// </summary>
+public class BattleEventScene : SceneBase
+{
+    private readonly List<BattleShip> _sceneShips = new List<BattleShip>();
+
+    public BattleEventScene() : base(SceneID.BattleEvent)
+    {
+    }
+
+    public List<BattleShip> SceneShips
+    {
+        get { return _sceneShips; }
     }
 }
 

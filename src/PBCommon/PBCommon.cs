@@ -142,7 +142,8 @@ namespace PBCommon
   }
 
   /// <summary>
-  /// One hangar of an airship: the plane it holds and whether that plane is out (fire).
+  /// One hangar of an airship: the plane it holds, whether that plane is out (fire), and when the
+  /// plane being made is done.
   /// </summary>
   [Serializable, ProtoContract(Name=@"hangar_info")]
   public class hangar_info : IExtensible
@@ -174,6 +175,18 @@ namespace PBCommon
     {
       get { return _fire; }
       set { _fire = value; }
+    }
+
+    /// <summary>
+    /// When the plane being made is done, in server time.
+    /// </summary>
+    private uint _produceEndTime;
+    [ProtoMember(4, IsRequired = false, Name=@"produceEndTime", DataFormat = DataFormat.TwosComplement)]
+    [DefaultValue(default(uint))]
+    public uint produceEndTime
+    {
+      get { return _produceEndTime; }
+      set { _produceEndTime = value; }
     }
     private IExtension extensionObject;
 
