@@ -80,8 +80,7 @@ namespace XGameEngine
             _host = hostname;
             _port = port;
             _connectDone.Reset();
-            Socket socket = new Socket(AddressFamily.InterNetworkV6, SocketType.Stream, ProtocolType.Tcp);
-            socket.DualMode = true;
+            Socket socket = new Socket(SocketType.Stream, ProtocolType.Tcp);
             _socket = socket;
             Task.Run(async () =>
             {
