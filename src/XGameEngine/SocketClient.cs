@@ -69,6 +69,15 @@ namespace XGameEngine
             get { IPEndPoint ep = EndPoint as IPEndPoint; return ep != null ? ep.Address.ToString() : string.Empty; }
         }
 
+        /// <summary>
+        /// The socket error of a failure; fallback for a failure that is not a SocketException.
+        /// </summary>
+        private static SocketError ErrorOf(Exception e, SocketError fallback)
+        {
+            SocketException se = e as SocketException;
+            return se != null ? se.SocketErrorCode : fallback;
+        }
+
         private void Raise(EventHandler<SocketEventArgs> handler, SocketError error, byte[] data)
         {
             if (handler != null) handler(this, new SocketEventArgs(new SocketException((int)error), data));
@@ -91,7 +100,7 @@ namespace XGameEngine
                 catch (Exception e)
                 {
                     _connectDone.Set();
-                    if (socket == _socket) Raise(OnConnectEvent, e is SocketException ? ((SocketException)e).SocketErrorCode : SocketError.HostUnreachable, null);
+                    if (socket == _socket) Raise(OnConnectEvent, ErrorOf(e, SocketError.HostUnreachable), null);
                     return;
                 }
                 _connectDone.Set();
@@ -119,7 +128,7 @@ namespace XGameEngine
             catch (Exception e)
             {
                 socket.Close();
-                if (socket == _socket) Raise(OnErrorEvent, e is SocketException ? ((SocketException)e).SocketErrorCode : SocketError.NotConnected, null);
+                if (socket == _socket) Raise(OnErrorEvent, ErrorOf(e, SocketError.NotConnected), null);
             }
         }
 
@@ -146,7 +155,7 @@ namespace XGameEngine
             }
             catch (Exception e)
             {
-                Raise(OnErrorEvent, e is SocketException ? ((SocketException)e).SocketErrorCode : SocketError.NotConnected, null);
+                Raise(OnErrorEvent, ErrorOf(e, SocketError.NotConnected), null);
             }
         }
 
@@ -164,7 +173,7 @@ namespace XGameEngine
                     }
                     catch (Exception e)
                     {
-                        Raise(OnErrorEvent, e is SocketException ? ((SocketException)e).SocketErrorCode : SocketError.NotConnected, null);
+                        Raise(OnErrorEvent, ErrorOf(e, SocketError.NotConnected), null);
                     }
                     lock (_sendDone) { if (--_pending == 0) _sendDone.Set(); }
                 });

@@ -96,13 +96,7 @@ namespace LuaInterface
         {
             int top = BeginPCall();
             foreach (object a in args) LuaScriptMgr.PushVarObject(L, a);
-            object[] results = null;
-            if (PCall(top, args.Length))
-            {
-                int n = LuaDLL.lua_gettop(L) - top;
-                results = new object[n];
-                for (int i = 0; i < n; i++) results[i] = LuaScriptMgr.GetVarObject(L, top + 1 + i);
-            }
+            object[] results = PCall(top, args.Length) ? LuaScriptMgr.Results(L, top) : null;
             EndPCall(top);
             return results;
         }

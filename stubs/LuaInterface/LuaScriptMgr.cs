@@ -126,9 +126,16 @@ return {wrap = wrap, mkclass = mkclass, metas = metas, cache = cache}
         if (loaded != LuaStatus.OK) throw new LuaScriptException(Pop());
         int top = lua.GetTop() - 1;
         if (lua.PCall(0, -1, 0) != LuaStatus.OK) throw new LuaScriptException(Pop());
-        object[] results = new object[lua.GetTop() - top];
-        for (int i = 0; i < results.Length; i++) results[i] = GetVarObject(lua.Handle, top + 1 + i);
+        object[] results = Results(lua.Handle, top);
         lua.SetTop(top);
+        return results;
+    }
+
+    /// <summary>The values above top on the stack, as C#.</summary>
+    internal static object[] Results(IntPtr L, int top)
+    {
+        object[] results = new object[LuaDLL.lua_gettop(L) - top];
+        for (int i = 0; i < results.Length; i++) results[i] = GetVarObject(L, top + 1 + i);
         return results;
     }
 
