@@ -15,7 +15,6 @@ namespace DG.Tweening
         internal TweenCallback onComplete;
         internal UpdateType updateType;
         internal bool killed;
-        public bool IsActive() { return !killed; }
     }
 
     public class Tweener : Tween

@@ -52,11 +52,8 @@ namespace UnityEngine
                 CultureInfo c = CultureInfo.CurrentUICulture;
                 if (c.TwoLetterISOLanguageName == "zh")
                     return c.Name.Contains("Hant") || c.Name.EndsWith("TW") || c.Name.EndsWith("HK") ? SystemLanguage.ChineseTraditional : SystemLanguage.ChineseSimplified;
-                string[] iso = { "en", "fr", "de", "id", "it", "ja", "pt", "ru", "es", "th", "tr", "vi" };
-                int i = Array.IndexOf(iso, c.TwoLetterISOLanguageName);
-                if (i >= 0) return new[] { SystemLanguage.English, SystemLanguage.French, SystemLanguage.German, SystemLanguage.Indonesian,
-                    SystemLanguage.Italian, SystemLanguage.Japanese, SystemLanguage.Portuguese, SystemLanguage.Russian,
-                    SystemLanguage.Spanish, SystemLanguage.Thai, SystemLanguage.Turkish, SystemLanguage.Vietnamese }[i];
+                CultureInfo neutral = c.IsNeutralCulture ? c : c.Parent;
+                if (Enum.TryParse(neutral.EnglishName, out l)) return l;
                 return SystemLanguage.Unknown;
             }
         }

@@ -53,12 +53,6 @@ namespace UnityEngine
             coroutines.Remove(routine);
         }
 
-        public void StopAllCoroutines()
-        {
-            foreach (Coroutine co in coroutines) co.done = true;
-            coroutines.Clear();
-        }
-
         /// <summary>Calls the method of this name after delay seconds of game time.</summary>
         public void Invoke(string methodName, float time)
         {

@@ -211,7 +211,6 @@ namespace UnityEngine
     {
         private bool _enabled = true;
         public bool enabled { get { return _enabled; } set { _enabled = value; } }
-        public bool isActiveAndEnabled { get { return _enabled && gameObject.activeInHierarchy; } }
     }
 
     public class Transform : Component

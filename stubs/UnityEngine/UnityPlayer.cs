@@ -49,10 +49,8 @@ namespace UnityEngine
         public static void Frame(float frameTime = 0.02f)
         {
             if (pendingScene != null) LoadPendingScene();
-            Time.unscaledDeltaTime = frameTime;
             Time.deltaTime = frameTime * Time.timeScale;
             Time.time += Time.deltaTime;
-            Time.frameCount++;
 
             foreach (MonoBehaviour mb in Live())
                 if (mb && mb.enabled && !mb.started) { mb.started = true; mb.SendMessage("Start"); }
@@ -130,7 +128,6 @@ namespace UnityEngine
             QuitRequested = false;
             Time.time = fixedTime = 0;
             Time.timeScale = 1;
-            Time.frameCount = 0;
         }
     }
 
@@ -138,9 +135,7 @@ namespace UnityEngine
     {
         public static float time { get; internal set; }
         public static float deltaTime { get; internal set; }
-        public static float unscaledDeltaTime { get; internal set; }
         public static float fixedDeltaTime = 0.02f;
         public static float timeScale { get; set; } = 1;
-        public static int frameCount { get; internal set; }
     }
 }
