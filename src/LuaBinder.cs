@@ -7,6 +7,8 @@ public static class LuaBinder
 {
     public static void Bind(IntPtr L)
     {
+        MonoBehaviourWrap.Register(L);
         GameManagerWrap.Register(L);
+        NetConnectorWrap.Register(L);
     }
 }

@@ -139,7 +139,8 @@ namespace XGameEngine
             
             if (sendToMyself)
             {
-                AddMsg(NetMsgType.MsgType_Data, packet);
+                // a name and body are dispatched as they arrive, the name's 32 bytes before the body
+                AddMsg(NetMsgType.MsgType_Data, packet.RawData != null ? NetworkPacket.UnSerialize(packet.Serialize()) : packet);
                 return;
             }
             if (!Connected)

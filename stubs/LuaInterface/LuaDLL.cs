@@ -74,6 +74,7 @@ namespace LuaInterface
             Lua lua = Lua.FromIntPtr(L);
             int oldTop = lua.GetTop();
             lua.RawGetInteger(LuaRegistry.Index, reference);
+            LuaScriptMgr.calls++;
             return oldTop;
         }
 
@@ -89,6 +90,7 @@ namespace LuaInterface
         public void EndPCall(int oldTop)
         {
             Lua.FromIntPtr(L).SetTop(oldTop);
+            LuaScriptMgr.Leave();
         }
 
         /// <summary>Calls the function with these arguments and returns its results.</summary>

@@ -73,6 +73,10 @@ return {wrap = wrap, mkclass = mkclass, metas = metas, cache = cache}
     static readonly Dictionary<Type, string> classNames = new Dictionary<Type, string>();
     static int nextId;
     static int helpersRef, sentinelRef;
+    // Calls into Lua now running (DoString, DoFile, a LuaFunction's BeginPCall to EndPCall). A state
+    // destroyed from inside one is closed once the outermost has returned: Lua is still running on it.
+    internal static int calls;
+    static Lua closing;
 
     private Lua lua;
 
@@ -103,11 +107,25 @@ return {wrap = wrap, mkclass = mkclass, metas = metas, cache = cache}
     public void Destroy()
     {
         if (lua == null) return;
-        lua.Close();
+        closing = lua;
         lua = null;
+        if (Instance == this) Instance = null;
+        if (calls == 0) Close();
+    }
+
+    /// <summary>Ends a call into Lua; the outermost closes the state Destroy left.</summary>
+    internal static void Leave()
+    {
+        if (--calls == 0 && closing != null) Close();
+    }
+
+    static void Close()
+    {
+        closing.Close();
+        closing = null;
+        if (Instance != null) return;
         objects.Clear();
         ids.Clear();
-        if (Instance == this) Instance = null;
     }
 
     /// <summary>Runs a chunk of Lua; returns its results. A Lua error is thrown as a LuaScriptException.</summary>
@@ -123,12 +141,21 @@ return {wrap = wrap, mkclass = mkclass, metas = metas, cache = cache}
 
     object[] Run(LuaStatus loaded)
     {
-        if (loaded != LuaStatus.OK) throw new LuaScriptException(Pop());
+        Lua lua = this.lua;
+        if (loaded != LuaStatus.OK) throw new LuaScriptException(Pop(lua));
         int top = lua.GetTop() - 1;
-        if (lua.PCall(0, -1, 0) != LuaStatus.OK) throw new LuaScriptException(Pop());
-        object[] results = Results(lua.Handle, top);
-        lua.SetTop(top);
-        return results;
+        calls++;
+        try
+        {
+            if (lua.PCall(0, -1, 0) != LuaStatus.OK) throw new LuaScriptException(Pop(lua));
+            object[] results = Results(lua.Handle, top);
+            lua.SetTop(top);
+            return results;
+        }
+        finally
+        {
+            Leave();
+        }
     }
 
     /// <summary>The values above top on the stack, as C#.</summary>
@@ -139,7 +166,7 @@ return {wrap = wrap, mkclass = mkclass, metas = metas, cache = cache}
         return results;
     }
 
-    string Pop()
+    static string Pop(Lua lua)
     {
         string message = lua.ToString(-1, false);
         lua.Pop(1);
@@ -222,7 +249,8 @@ return {wrap = wrap, mkclass = mkclass, metas = metas, cache = cache}
     /// <summary>
     /// Makes the global class table name: regs are its methods (those named __x are also the
     /// instances' metamethods), fields its properties, read and written through their getter and
-    /// setter on an instance or on the class table; members not found fall back to baseType's.
+    /// setter on an instance or on the class table; members not found fall back to the class of
+    /// baseType, or of its nearest base type that is registered.
     /// </summary>
     public static void RegisterLib(IntPtr L, string name, Type t, LuaMethod[] regs, LuaField[] fields, Type baseType)
     {
@@ -236,8 +264,9 @@ return {wrap = wrap, mkclass = mkclass, metas = metas, cache = cache}
         foreach (LuaField f in fields) if (f.getter != null) { PushCSFunction(lua, f.getter); lua.SetField(-2, f.name); }
         lua.NewTable();
         foreach (LuaField f in fields) if (f.setter != null) { PushCSFunction(lua, f.setter); lua.SetField(-2, f.name); }
-        string baseName;
-        if (baseType != null && classNames.TryGetValue(baseType, out baseName)) lua.PushString(baseName); else lua.PushNil();
+        string baseName = null;
+        for (Type b = baseType; b != null && baseName == null; b = b.BaseType) classNames.TryGetValue(b, out baseName);
+        if (baseName != null) lua.PushString(baseName); else lua.PushNil();
         lua.Call(5, 0);
         lua.SetTop(top);
         classNames[t] = name;
@@ -281,6 +310,11 @@ return {wrap = wrap, mkclass = mkclass, metas = metas, cache = cache}
         if (o == null || (u != null && !u))
             LuaDLL.luaL_error(L, string.Format("{0} method needs a live {0} as self: call it with ':'", name));
         return o;
+    }
+
+    public static object GetNetObjectSelf(IntPtr L, int p, string name)
+    {
+        return GetUnityObjectSelf(L, p, name);
     }
 
     public static UnityEngine.Object GetUnityObject(IntPtr L, int stackPos, Type type)

@@ -95,11 +95,11 @@ public class GameManagerTests : GameTestBase
         Assert.False(gm.CheckWhiteList("stranger"));
     }
 
-    /// <summary>A game server on loopback that accepts each connection and, when asked, closes it at once.</summary>
+    /// <summary>A game server on loopback that accepts each connection and, when asked, closes it at once or sends back what it sends.</summary>
     sealed class Peer : IDisposable
     {
         readonly TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
-        public volatile bool CloseAtOnce;
+        public volatile bool CloseAtOnce, Echo;
         public int Accepted;
         public Peer()
         {
@@ -113,6 +113,7 @@ public class GameManagerTests : GameTestBase
                         TcpClient c = listener.AcceptTcpClient();
                         Interlocked.Increment(ref Accepted);
                         if (CloseAtOnce) c.Close();
+                        else if (Echo) new Thread(() => { try { c.GetStream().CopyTo(c.GetStream()); } catch (Exception) { } }) { IsBackground = true }.Start();
                     }
                 }
                 catch (Exception) { }
@@ -177,6 +178,47 @@ public class GameManagerTests : GameTestBase
             Until(() => Equals(Lua("return #calls"), 4.0));
             Assert.Equal("reconnect1,reconnect2,reconnect3,out1closed", Lua("return table.concat(calls, ',')"));
         }
+    }
+
+    [Fact]
+    public void LuaSendsBodiesItEncodesOutAndToItself()
+    {
+        StartGame();
+        Lua("sends = 0 function OnSendCommand(name) sends = sends + 1 end " +
+            "got = {} function OnNetMessage(name, body) got[#got + 1] = name .. '=' .. body end " +
+            "big = '\\10\\100' .. string.rep('\\0\\1\\255', 33) .. 'x'");
+        using (var portal = Portal(dataDir))
+        using (var peer = new Peer { Echo = true })
+        {
+            LogIn(portal);
+            int code = -1;
+            gm.LoginGameServer(Zone(peer.Port, 2), (s, e) => code = e.ErrorCode);
+            Until(() => code == 0);
+
+            Lua("g_GameManager.NetConnector:Send('PBPing.ping_req', '\\8\\42') g_GameManager.NetConnector:Send('PBChat.user_chat', big)");
+            Until(() => Equals(Lua("return #got"), 2.0));
+            Assert.Equal(true, Lua("return got[1] == 'PBPing.ping_req=\\8\\42' and got[2] == 'PBChat.user_chat=' .. big"));
+
+            Lua("g_GameManager.NetConnector:Send('PBPing.ping_req', '\\8\\7', true)");
+            Until(() => Equals(Lua("return #got"), 3.0));
+            UnityPlayer.Frame();
+            Assert.Equal(true, Lua("return #got == 3 and sends == 2 and got[3] == 'PBPing.ping_req=\\8\\7'"));
+        }
+    }
+
+    [Fact]
+    public void LuaRunsCopyCoroutineSoNextStartIsNotFirstRun()
+    {
+        StartGame();
+        gm.CheckAppFirstRun();
+        Assert.True(gm.IsAppFirstRun());
+        string src = new Uri(Path.Combine(dataDir, ConstTable.VersionFile)).AbsoluteUri;
+        Lua("g_GameManager:StartCoroutine(g_GameManager:CopyFileFromWWWToWritable('" + src + "', 'version.txt'))");
+        Until(() => File.Exists(Path.Combine(saveDir, ConstTable.VersionFile)));
+
+        gm.Terminate();
+        StartGame();
+        Assert.Equal(false, Lua("g_GameManager:CheckAppFirstRun() return g_GameManager:IsAppFirstRun()"));
     }
 
     static byte[] Body(object msg)

@@ -28,4 +28,22 @@ public class StartTests : GameTestBase
         Assert.Equal(1.0, Lua("return mainRan"));
         Assert.NotNull(CommonSdk.Instance);
     }
+
+    [Fact]
+    public void LuaReInitEndsItsCallAndLoadsInitializeAgainAndLuaOnTerminateKeepsRunning()
+    {
+        string runs = Path.Combine(saveDir, "runs").Replace('\\', '/');
+        File.WriteAllText(Path.Combine(dataDir, ConstTable.LuaEntry()), "local runs = '" + runs + "' " +
+            "function Main() local first = io.open(runs) == nil io.open(runs, 'a'):write('main '):close() " +
+            "if first then g_GameManager:ReInit() io.open(runs, 'a'):write('returned '):close() end end");
+        Application.LoadLevel("Initialize");
+        UnityPlayer.Frame();
+        UnityPlayer.Frame();
+        Assert.Equal("main returned main ", File.ReadAllText(runs));
+        gm = GameManager.Instance;
+        Assert.NotNull(gm);
+
+        Assert.Equal("running", Lua("g_GameManager:OnTerminate() return 'running'"));
+        UnityPlayer.Frame();
+    }
 }
