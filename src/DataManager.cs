@@ -4,22 +4,31 @@ using UnityEngine;
 
 /// <summary>
 /// The config tables, read from the data folder's Config/NAME.bytes as protobuf tb roots and kept
-/// by row id (translate by its source text). A missing table stays empty. A level row's id is its
-/// base row's id times 100 plus its level.
+/// by row id (translate by its source text). A missing table stays empty and a missing row reads
+/// as null. A level row's id is its base row's id times 100 plus its level.
 /// </summary>
 public class DataManager : XGameEngine.UnityAllSceneSingleton<DataManager>
 {
-    public static Dictionary<uint, skill.levelup_item> skill_levelup = new Dictionary<uint, skill.levelup_item>();
-    public static Dictionary<uint, skill.base_item> skill_base = new Dictionary<uint, skill.base_item>();
-    public static Dictionary<uint, skill.buffer_item> skill_buffer = new Dictionary<uint, skill.buffer_item>();
-    public static Dictionary<uint, skill.buffer_effect_item> skill_buffer_effect = new Dictionary<uint, skill.buffer_effect_item>();
-    public static Dictionary<uint, guild.guildtech_levelup_item> guildtech_levelup_items = new Dictionary<uint, guild.guildtech_levelup_item>();
-    public static Dictionary<uint, battleship.ship_base_item> battleship_ship_base = new Dictionary<uint, battleship.ship_base_item>();
-    public static Dictionary<uint, battleship.ship_model_item> battleship_ship_model = new Dictionary<uint, battleship.ship_model_item>();
-    public static Dictionary<uint, battleship.model_levelup_item> battleship_model_levelup = new Dictionary<uint, battleship.model_levelup_item>();
-    public static Dictionary<uint, artillery.model_levelup_item> artillery_levelup = new Dictionary<uint, artillery.model_levelup_item>();
-    public static Dictionary<uint, plane.levelup_item> plane_levelup = new Dictionary<uint, plane.levelup_item>();
-    public static Dictionary<string, translate.xls_item> xls_translate = new Dictionary<string, translate.xls_item>();
+    public static Table<uint, skill.levelup_item> skill_levelup = new Table<uint, skill.levelup_item>();
+    public static Table<uint, skill.base_item> skill_base = new Table<uint, skill.base_item>();
+    public static Table<uint, skill.buffer_item> skill_buffer = new Table<uint, skill.buffer_item>();
+    public static Table<uint, skill.buffer_effect_item> skill_buffer_effect = new Table<uint, skill.buffer_effect_item>();
+    public static Table<uint, guild.guildtech_levelup_item> guildtech_levelup_items = new Table<uint, guild.guildtech_levelup_item>();
+    public static Table<uint, battleship.ship_base_item> battleship_ship_base = new Table<uint, battleship.ship_base_item>();
+    public static Table<uint, battleship.ship_model_item> battleship_ship_model = new Table<uint, battleship.ship_model_item>();
+    public static Table<uint, battleship.model_levelup_item> battleship_model_levelup = new Table<uint, battleship.model_levelup_item>();
+    public static Table<uint, artillery.model_levelup_item> artillery_levelup = new Table<uint, artillery.model_levelup_item>();
+    public static Table<uint, plane.levelup_item> plane_levelup = new Table<uint, plane.levelup_item>();
+    public static Table<string, translate.xls_item> xls_translate = new Table<string, translate.xls_item>();
+
+    /// <summary>A table's rows by key; a missing row reads as null.</summary>
+    public class Table<TKey, TRow> : Dictionary<TKey, TRow> where TRow : class
+    {
+        public new TRow this[TKey key]
+        {
+            get { TRow row; return TryGetValue(key, out row) ? row : null; }
+        }
+    }
 
     private static T Load<T>(string name) where T : new()
     {

@@ -120,8 +120,9 @@ namespace XGameEngine
                     byte[] data = new byte[n];
                     Array.Copy(buffer, data, n);
                     // The peer closed: the socket is closed before the event, so Connected is false by then.
+                    // The end of a socket that Disconnect has already replaced is not reported.
                     if (n == 0) socket.Close();
-                    Raise(OnReceiveEvent, SocketError.Success, data);
+                    if (n > 0 || socket == _socket) Raise(OnReceiveEvent, SocketError.Success, data);
                     if (n == 0) return;
                 }
             }

@@ -71,7 +71,15 @@ public class GameManagerTests : GameTestBase
     public void DownloadsServerListAndPicksServersZonesAndNotices()
     {
         StartGame();
-        string list = File.ReadAllText(Path.Combine(dataDir, "portal", "serverlist.json"));
+        string list = """
+            { "servers": [
+                { "ServerId": 1, "ServerName": "One", "HttpConnectIP": "http://127.0.0.1:8001/",
+                  "Zones": [ { "ZoneId": 1, "ZoneName": "1a" }, { "ZoneId": 2, "ZoneName": "1b" } ] },
+                { "ServerId": 2, "ServerName": "Two", "HttpConnectIP": "http://127.0.0.1:8002/",
+                  "Zones": [ { "ZoneId": 3, "ZoneName": "2a" }, { "ZoneId": 4, "ZoneName": "2b", "ZoneConnectIP": { "ip": "127.0.0.1", "port": 9004 } } ] } ],
+              "noticetips": "Welcome", "chineseNoticetips": "欢迎", "englishNoticetips": "Welcome, captain",
+              "whitelist": { "Ips": [], "AccountNames": ["tester"] } }
+            """;
         using (var portal = new LoopbackHttp(path => path == "/" + ConstTable.ServerListURL ? Tuple.Create(200, list) : null))
         {
             Environment.SetEnvironmentVariable("PORTAL_URL", portal.Url);
@@ -79,10 +87,16 @@ public class GameManagerTests : GameTestBase
             Until(() => gm.ServerList != null);
         }
         Assert.Equal(list, File.ReadAllText(ResourcesManager.Instance.WriteablePath + ConstTable.ServerListURL));
-        Assert.Equal("Local", gm.GetServerInfo(99).ServerName);
-        Assert.Equal("Zone 1", gm.GetZoneInfo(1).ZoneName);
-        Assert.Equal(9000, gm.GetZoneInfo(42).ZoneConnectIP.port);
-        Assert.Equal("http://127.0.0.1:8000/", gm.GetHttpConnectIP("Local"));
+        Assert.Equal("Two", gm.GetServerInfo(2).ServerName);
+        Assert.Equal(9004, gm.GetZoneInfo(4).ZoneConnectIP.port);
+        Assert.Equal("2a", gm.GetZoneInfo(42).ZoneName);
+        gm.CurZoneId = 4;
+        Assert.Equal("2b", gm.CurZoneInfo.ZoneName);
+        Assert.Equal("One", gm.GetServerInfo(99).ServerName);
+        Assert.Equal("1b", gm.GetZoneInfo(2).ZoneName);
+        Assert.Equal("http://127.0.0.1:8002/", gm.GetHttpConnectIP("Two"));
+        Assert.Equal("2a", gm.GetZoneInfo(3).ZoneName);
+        Assert.Equal("http://127.0.0.1:8001/", gm.GetHttpConnectIP("Nowhere"));
 
         Environment.SetEnvironmentVariable("UNITY_SYSTEM_LANGUAGE", "English");
         Assert.Equal("English", LanguageManager.myCurrentLanguage);
@@ -219,6 +233,29 @@ public class GameManagerTests : GameTestBase
         gm.Terminate();
         StartGame();
         Assert.Equal(false, Lua("g_GameManager:CheckAppFirstRun() return g_GameManager:IsAppFirstRun()"));
+    }
+
+    [Fact]
+    public void ReLoginAndClosingFromGameSideRaiseNoSocketError()
+    {
+        StartGame();
+        Lua("errors = 0 function OnSocketError() errors = errors + 1 end");
+        using (var portal = Portal(dataDir))
+        using (var peer = new Peer())
+        {
+            LogIn(portal);
+            for (int i = 1; i <= 2; i++)
+            {
+                bool connected = false;
+                gm.LoginGameServer(Zone(peer.Port, 2), (s, e) => connected = e.ErrorCode == 0);
+                Until(() => connected && peer.Accepted == i);
+            }
+            gm.NetConnector.Close();
+            Thread.Sleep(100);
+            UnityPlayer.Frame(1);
+            Assert.Equal(0.0, Lua("return errors"));
+            Assert.False(gm.IsReConnect);
+        }
     }
 
     static byte[] Body(object msg)

@@ -68,6 +68,24 @@ public class ServicesTests : GameTestBase
     }
 
     [Fact]
+    public void CalcFightHashAddsNothingForShipWithMissingRows()
+    {
+        var ships = new battleship.tb();
+        ships.ship_model.Add(new battleship.ship_model_item { id = 3, restraint_infos = "r" });
+        ships.model_levelup.Add(new battleship.model_levelup_item { id = 301, hp = 100, def = 13 });
+        WriteTable("battleship", ships);
+        StartGame();
+        var look = new PBMap.lookup_ack { target = new PBMap.lookup_target() };
+        look.target.ships.Add(new ship_info { id = 505 });
+        look.target.ships.Add(new ship_info { id = 301 });
+        GameManager.SendCommand(look, true);
+        Until(() => gm.MapHandler.attack_info != null);
+
+        // 'r' 114 + 113 for ship 301; nothing for ship 505.
+        Assert.Equal(227u, gm.CalcFightHash());
+    }
+
+    [Fact]
     public void LanguageDetectedOnFirstRunThenTranslatedAndStored()
     {
         var tb = new translate.tb();
