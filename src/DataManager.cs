@@ -70,7 +70,6 @@ public class DataManager : XGameEngine.UnityAllSceneSingleton<DataManager>
 
     public static skill.base_item GetSkillBaseByLevelID(uint levelId)
     {
-        skill.base_item item;
-        return skill_base.TryGetValue(LevelID2BaseID(levelId), out item) ? item : null;
+        return skill_base[LevelID2BaseID(levelId)];
     }
 }

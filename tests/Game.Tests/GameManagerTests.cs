@@ -152,6 +152,14 @@ public class GameManagerTests : GameTestBase
         Until(() => code == 0);
     }
 
+    /// <summary>Logs in to the zone of peer, open to all, and waits until connected.</summary>
+    void ConnectTo(Peer peer)
+    {
+        int code = -1;
+        gm.LoginGameServer(Zone(peer.Port, 2), (s, e) => code = e.ErrorCode);
+        Until(() => code == 0);
+    }
+
     static LoopbackHttp Portal(string dataDir)
     {
         string list = File.ReadAllText(Path.Combine(dataDir, "portal", "serverlist.json"));
@@ -205,9 +213,7 @@ public class GameManagerTests : GameTestBase
         using (var peer = new Peer { Echo = true })
         {
             LogIn(portal);
-            int code = -1;
-            gm.LoginGameServer(Zone(peer.Port, 2), (s, e) => code = e.ErrorCode);
-            Until(() => code == 0);
+            ConnectTo(peer);
 
             Lua("g_GameManager.NetConnector:Send('PBPing.ping_req', '\\8\\42') g_GameManager.NetConnector:Send('PBChat.user_chat', big)");
             Until(() => Equals(Lua("return #got"), 2.0));
@@ -246,9 +252,8 @@ public class GameManagerTests : GameTestBase
             LogIn(portal);
             for (int i = 1; i <= 2; i++)
             {
-                bool connected = false;
-                gm.LoginGameServer(Zone(peer.Port, 2), (s, e) => connected = e.ErrorCode == 0);
-                Until(() => connected && peer.Accepted == i);
+                ConnectTo(peer);
+                Until(() => peer.Accepted == i);
             }
             gm.NetConnector.Close();
             Thread.Sleep(100);
@@ -275,9 +280,7 @@ public class GameManagerTests : GameTestBase
         using (var peer = new Peer())
         {
             LogIn(portal);
-            int code = -1;
-            gm.LoginGameServer(Zone(peer.Port, 2), (s, e) => code = e.ErrorCode);
-            Until(() => code == 0);
+            ConnectTo(peer);
 
             foreach (string command in new[] { "///Debug ShowError 1", "///Debug FT 1" })
                 GameManager.SendCommand(new PBChat.chat_req { chatMsg = new PBChat.chat_msg { content = Body(new PBChat.user_chat { msg = command }) } });
