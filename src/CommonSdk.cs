@@ -489,9 +489,11 @@ public sealed class CommonSdk : UnityAllSceneSingleton<CommonSdk>
 	/// </summary>
 	public static string executeHttpGet(string str)
 	{
-		WebClient webClient = new WebClient();
-		byte[] bytes = webClient.DownloadData(str);
-		return Encoding.UTF8.GetString(bytes);
+		using (WebClient webClient = new WebClient())
+		{
+			byte[] bytes = webClient.DownloadData(str);
+			return Encoding.UTF8.GetString(bytes);
+		}
 	}
 
 	/// <summary>

@@ -593,7 +593,7 @@ public class GameManager: UnityAllSceneSingleton<GameManager>//MonoBehaviour, II
     public ServerData CurServerData
     {
         get { return _curServerData; }
-        set { _curServerData = null; }
+        set { _curServerData = value; }
     }
 
     public ServerInfo ServerList
@@ -713,8 +713,8 @@ public class GameManager: UnityAllSceneSingleton<GameManager>//MonoBehaviour, II
             UnityAllSceneSingleton<GameManager>.Instance.NetConnector.OnChat += OnChat;
             if (_curZoneInfo != null)
             {
-                Debug.LogWarning(string.Format("LoginGameServer   {0}:{1}", info.Zones[0].ZoneConnectIP.ip, info.Zones[0].ZoneConnectIP.port.ToString()));
-                NetConnector.Connect(info.Zones[0].ZoneConnectIP.ip, info.Zones[0].ZoneConnectIP.port);
+                Debug.LogWarning(string.Format("LoginGameServer   {0}:{1}", _curZoneInfo.ZoneConnectIP.ip, _curZoneInfo.ZoneConnectIP.port.ToString()));
+                NetConnector.Connect(_curZoneInfo.ZoneConnectIP.ip, _curZoneInfo.ZoneConnectIP.port);
             }
             else
             {
@@ -1169,10 +1169,10 @@ public class GameManager: UnityAllSceneSingleton<GameManager>//MonoBehaviour, II
 				}
 			}
 			try{
-				FileStream fs = new FileStream(versionDestFile, FileMode.Create);
-				fs.Write(srcData, 0, srcData.Length);
-				fs.Close();
-				fs.Dispose();
+				using (FileStream fs = new FileStream(versionDestFile, FileMode.Create))
+				{
+					fs.Write(srcData, 0, srcData.Length);
+				}
 			}	
 			catch
 			{
@@ -1258,12 +1258,12 @@ public class GameManager: UnityAllSceneSingleton<GameManager>//MonoBehaviour, II
         }
 
         WebRequest wr = WebRequest.Create(url);
-        Stream s = wr.GetResponse().GetResponseStream();
-        StreamReader sr = new StreamReader(s, Encoding.Default);
-        String all = sr.ReadToEnd(); //读取网站的数据
-
-        sr.Close();
-        s.Close();
+        String all;
+        using (WebResponse response = wr.GetResponse())
+        using (StreamReader sr = new StreamReader(response.GetResponseStream(), Encoding.Default))
+        {
+            all = sr.ReadToEnd(); //读取网站的数据
+        }
 
         if (!all.Equals(string.Empty))
         {

@@ -84,7 +84,7 @@ public class MapManager : UnityAllSceneSingleton<MapManager>
 	}
 	
 	/// <summary>
-	/// Structure: map, layer, area, group, then the prefabs of each group; area elements without
+	/// Structure: map, layer, area, group, then the prefabs of each group; layer and area elements without
 	/// children are skipped.
 	/// </summary>
 	private void LoadHomeMap(SecurityElement mapElement)
@@ -96,7 +96,7 @@ public class MapManager : UnityAllSceneSingleton<MapManager>
 		{
 			SecurityElement layer = mapElement.Children[i] as SecurityElement;
 			Dictionary<string, Dictionary<string, GroupObject>> mapList = new Dictionary<string, Dictionary<string, GroupObject>>();
-			
+			if (layer.Children == null) continue;
 			ArrayList childrenitem = layer.Children;
 			for(int j=0;j<childrenitem.Count;j++)
 			{
@@ -128,10 +128,10 @@ public class MapManager : UnityAllSceneSingleton<MapManager>
 							}
 							
 							AreaAttributeObject areaobj = obj2 as AreaAttributeObject;
-							if(areaobj != null)
+							if(areaobj != null && layer.Attribute("name").ToLower() == "island")
 							{								
-								// The area attribute takes the name of its enclosing area so the
-								// random pick can look that area up again.
+								// The area attribute of an island area takes the name of its enclosing
+								// area so the random pick can look that area up again.
 								areaobj.areaName = p.Attribute("name");
 								areaObjs.Add(areaobj);
 							}
@@ -174,7 +174,7 @@ public class MapManager : UnityAllSceneSingleton<MapManager>
 		{
 			SecurityElement layer = mapElement.Children[i] as SecurityElement;
 			Dictionary<string, GroupObject> mapList = new Dictionary<string, GroupObject>();
-			
+			if (layer.Children == null) continue;
 			for(int j=0;j<layer.Children.Count;j++)
 			{
 				SecurityElement p = layer.Children[j] as SecurityElement;

@@ -37,8 +37,8 @@ public class MoveInfo
         {
             curSpeed += acceleration * dt;
             // Overshoot is clamped to maxSpeed; true is returned only on the step that arrives.
-            if (moveType == MoveType.AddSpeed && curSpeed > maxSpeed ||
-                moveType == MoveType.SubSpeed && curSpeed < maxSpeed)
+            if (moveType == MoveType.AddSpeed && curSpeed >= maxSpeed ||
+                moveType == MoveType.SubSpeed && curSpeed <= maxSpeed)
             {
                 curSpeed = maxSpeed;
                 moveType = MoveType.ConstantSpeed;

@@ -64,9 +64,17 @@ public class SceneFocusEffect : MonoBehaviour {
     {
 
     }
+
+    void OnDestroy()
+    {
+        Destroy(foucusTexture);
+    }
+
     public void StartBlurIn()
     {
         enabled = true;
+        if (mainCamera != null)
+            mainCamera.cullingMask = originalCullMask & (~LayerManager.SelectedMask);
         // Ramps the blur from 1 to 6 over 2 s.
         DOTween.To((value) => { _BlurSize = value; }, 1, 6, 2f).OnComplete(()=> { });
     }

@@ -90,8 +90,9 @@ public class ShipMoveInfo
     {
         var result = 0f;
 
-        // Going out, the offset stops at ±distance; coming back, it stops at 0.
-        deltaDis += curSpeed * dt + acceleration * dt * dt * 0.5f;
+        // Going out, the offset stops at ±distance; coming back, it stops at 0. Stopped, it stays.
+        if (IsMoving())
+            deltaDis += curSpeed * dt + acceleration * dt * dt * 0.5f;
         if (shipMoveType == MoveType.AddSpeed)
         {
             if (isBack)

@@ -104,6 +104,7 @@ namespace XGameEngine
         #region NetConnector
         public void Connect(string hostname,int port)
         {
+            m_backBuffer.SetLength(0);
             m_client.Connect(hostname,port);
         }
 
@@ -114,6 +115,7 @@ namespace XGameEngine
                 m_client.Disconnect();
             }
             m_msgqueue.Clear();
+            m_backBuffer.SetLength(0);
         }
 
         public void ReConnect()

@@ -87,7 +87,7 @@ namespace XGameEngine
         /// </summary>
         public T UnSerialize<T>(byte[] data) where T : ProtoBuf.IExtensible
         {
-            if (RawData != null)
+            if (data != null)
             {
                 return ProtoBuf.Serializer.Deserialize<T>(new MemoryStream(data, 0, data.Length));
             }
@@ -148,11 +148,11 @@ namespace XGameEngine
             //action+body
             var rawContent = new MemoryStream(C_ClassNameSize + protoObj.Length);
 
-            //action name 32byte
+            //action name 32byte, a longer name cut to its first 32 bytes
             var proto_NameBytes = Encoding.UTF8.GetBytes(_ProtoClassName);
             byte[] array_ = new byte[C_ClassNameSize];
             Array.Clear(array_, 0, C_ClassNameSize);
-            Array.Copy(proto_NameBytes, array_, proto_NameBytes.Length);
+            Array.Copy(proto_NameBytes, array_, Math.Min(proto_NameBytes.Length, C_ClassNameSize));
 
             rawContent.Write(array_, 0, array_.Length);
 

@@ -35,6 +35,8 @@ public class EngineScriptTests
         for (int i = 0; i < 100 && s.IsMoving(); i++) { s.Update(0.1f); d = s.GetDistance(0.1f); }
         Assert.False(s.IsMoving());
         Assert.Equal(5, d);
+        s.Update(0.1f);
+        Assert.Equal(5, s.GetDistance(0.1f));
 
         s.GoBackCenter();
         Assert.True(s.IsMoving());

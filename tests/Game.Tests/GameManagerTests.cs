@@ -140,7 +140,8 @@ public class GameManagerTests : GameTestBase
     ServerData Zone(int port, int state)
     {
         var zone = new ZoneInfo { ZoneId = 1, State = state, TipString = "closed", ZoneConnectIP = new ZoneConnectInfo { ip = "127.0.0.1", port = port } };
-        var server = new ServerData { ServerId = 1, Zones = new List<ZoneInfo> { zone } };
+        var first = new ZoneInfo { ZoneId = 2, ZoneConnectIP = new ZoneConnectInfo { ip = "127.0.0.1", port = 1 } };
+        var server = new ServerData { ServerId = 1, Zones = new List<ZoneInfo> { first, zone } };
         gm.CurZoneInfo = zone;
         return server;
     }

@@ -132,6 +132,14 @@ public class NetConnectorTests : IDisposable
         Assert.Equal(new[] { "one", "two", "three" }, handler.Received);
         Assert.Equal(3.0, LuaGlobal("#received"));
         Assert.Equal("PBChat.user_chat", LuaGlobal("received[3]"));
+
+        s.Write(first, 0, 10);
+        Thread.Sleep(100);
+        connector.Close();
+        Connect();
+        peer.GetStream().Write(second, 0, second.Length);
+        Pump(() => handler.Received.Count == 4);
+        Assert.Equal("two", handler.Received[3]);
     }
 
     [Fact]
@@ -158,5 +166,9 @@ public class NetConnectorTests : IDisposable
         Pump(() => handler.Received.Count == 1);
         Assert.Equal("self", handler.Received[0]);
         Assert.Equal("PBChat.user_chat", LuaGlobal("received[1]"));
+
+        connector.Send("PBGuildShip.guildship_donate_reward_req", new LuaStringBuffer(new byte[] { 8, 1 }), true);
+        Pump(() => Equals(LuaGlobal("#received"), 2.0));
+        Assert.Equal("PBGuildShip.guildship_donate_rew", LuaGlobal("received[2]"));
     }
 }

@@ -154,5 +154,8 @@ public class ShipTests : GameTestBase
         Assert.Equal(1, focus._BlurSize);
         Assert.Equal(-1, cam.cullingMask);
         Assert.False(focus.enabled);
+
+        focus.StartBlurIn();
+        Assert.Equal(~LayerManager.SelectedMask, cam.cullingMask);
     }
 }
