@@ -104,7 +104,6 @@ namespace XGameEngine
         #region NetConnector
         public void Connect(string hostname,int port)
         {
-            m_backBuffer.SetLength(0);
             m_client.Connect(hostname,port);
         }
 
@@ -115,7 +114,6 @@ namespace XGameEngine
                 m_client.Disconnect();
             }
             m_msgqueue.Clear();
-            m_backBuffer.SetLength(0);
         }
 
         public void ReConnect()
@@ -188,6 +186,8 @@ namespace XGameEngine
         {
             if (e.Error.SocketErrorCode == SocketError.Success)
             {
+                // a new stream: bytes left from the last connection are not part of it
+                m_backBuffer.SetLength(0);
                 AddMsg(NetMsgType.MsgType_Connected, null, e.Error);
             }
             else
