@@ -90,13 +90,13 @@ public sealed class CommonSdk : UnityAllSceneSingleton<CommonSdk>
 		// fetched, so a second call does nothing while the flag is set.
 		if (UnityAllSceneSingleton<GameManager>.Instance.CurZoneInfo != null)
 		{
-			Debug.Log((object)("doLogin ServerName " + UnityAllSceneSingleton<GameManager>.Instance.CurZoneInfo.ZoneName));
+			Debug.Log("doLogin ServerName " + UnityAllSceneSingleton<GameManager>.Instance.CurZoneInfo.ZoneName);
 		}
-		using (AndroidJavaClass androidJavaClass = new UnityEngine.AndroidJavaClass("com.unity3d.player.UnityPlayer"))
+		using (AndroidJavaClass androidJavaClass = new AndroidJavaClass("com.unity3d.player.UnityPlayer"))
 		{
-			using (AndroidJavaObject androidJavaObject = androidJavaClass.GetStatic<UnityEngine.AndroidJavaObject>("currentActivity"))
+			using (AndroidJavaObject androidJavaObject = androidJavaClass.GetStatic<AndroidJavaObject>("currentActivity"))
 			{
-				if (CommonSdk.bLogined)
+				if (bLogined)
 				{
 					return;
 				}
@@ -116,12 +116,12 @@ public sealed class CommonSdk : UnityAllSceneSingleton<CommonSdk>
 
 	public void doLoginOut()
 	{
-		using (AndroidJavaClass androidJavaClass = new UnityEngine.AndroidJavaClass("com.unity3d.player.UnityPlayer"))
+		using (AndroidJavaClass androidJavaClass = new AndroidJavaClass("com.unity3d.player.UnityPlayer"))
 		{
-			using (AndroidJavaObject androidJavaObject = androidJavaClass.GetStatic<UnityEngine.AndroidJavaObject>("currentActivity"))
+			using (AndroidJavaObject androidJavaObject = androidJavaClass.GetStatic<AndroidJavaObject>("currentActivity"))
 			{
-				Debug.Log((object)"logout");
-				Debug.Log((object)"logout 2");
+				Debug.Log("logout");
+				Debug.Log("logout 2");
 				logout(androidJavaObject.GetRawObject(), string.Empty);
 			}
 		}
@@ -134,26 +134,26 @@ public sealed class CommonSdk : UnityAllSceneSingleton<CommonSdk>
 	public void BuyDiamond(string orderId, int price, string name)
 	{
 		string chargeurl = UnityAllSceneSingleton<GameManager>.Instance.CurZoneInfo.YiPayURL;
-		Debug.LogWarning((object)("BuyDiamond chargeurl" + chargeurl + " -----pay------price:" + price + "orderId:" + orderId + "uID:" + uId));
-		using (AndroidJavaClass androidJavaClass = new UnityEngine.AndroidJavaClass("com.unity3d.player.UnityPlayer"))
+		Debug.LogWarning("BuyDiamond chargeurl" + chargeurl + " -----pay------price:" + price + "orderId:" + orderId + "uID:" + uId);
+		using (AndroidJavaClass androidJavaClass = new AndroidJavaClass("com.unity3d.player.UnityPlayer"))
 		{
-			using (AndroidJavaObject androidJavaObject = androidJavaClass.GetStatic<UnityEngine.AndroidJavaObject>("currentActivity"))
+			using (AndroidJavaObject androidJavaObject = androidJavaClass.GetStatic<AndroidJavaObject>("currentActivity"))
 			{
-				Debug.Log((object)("-----pay-----" + CommonSdk.bLogined));
+				Debug.Log("-----pay-----" + bLogined);
 				string yisdkChannerl = UnityAllSceneSingleton<GameManager>.Instance.getYisdkChannerl();
 				// The native unitPrice is fixed at 100, and price is passed in the count slot.
-				pay(androidJavaObject.GetRawObject(), base.gameObject.name, 100, name, price, ToUrlEncode(string.Concat(uId, "&", orderId, "&", yisdkChannerl)), chargeurl, "PayResult");
+				pay(androidJavaObject.GetRawObject(), gameObject.name, 100, name, price, ToUrlEncode(string.Concat(uId, "&", orderId, "&", yisdkChannerl)), chargeurl, "PayResult");
 			}
 		}
 	}
 
 	public void ExitGame()
 	{
-		using (AndroidJavaClass androidJavaClass = new UnityEngine.AndroidJavaClass("com.unity3d.player.UnityPlayer"))
+		using (AndroidJavaClass androidJavaClass = new AndroidJavaClass("com.unity3d.player.UnityPlayer"))
 		{
-			using (AndroidJavaObject androidJavaObject = androidJavaClass.GetStatic<UnityEngine.AndroidJavaObject>("currentActivity"))
+			using (AndroidJavaObject androidJavaObject = androidJavaClass.GetStatic<AndroidJavaObject>("currentActivity"))
 			{
-				exit(androidJavaObject.GetRawObject(), base.gameObject.name, "ExitResult");
+				exit(androidJavaObject.GetRawObject(), gameObject.name, "ExitResult");
 			}
 		}
 	}
@@ -175,8 +175,8 @@ public sealed class CommonSdk : UnityAllSceneSingleton<CommonSdk>
 		// The zoneId sent is always MainCharacter.ServerIdMain. CurZoneInfo only supplies
 		// serverName.
 		zoneId = MainCharacter.ServerIdMain;
-		Debug.Log((object)("---stype---" + stype + "---createTime---" + createTime + "---userName---" + userName + "---serverName---" + serverName));
-		Debug.Log((object)("---zoneId---" + zoneId + "---diamond---" + diamond));
+		Debug.Log("---stype---" + stype + "---createTime---" + createTime + "---userName---" + userName + "---serverName---" + serverName);
+		Debug.Log("---zoneId---" + zoneId + "---diamond---" + diamond);
 		uId = userId;
 		// A non-positive creation time is replaced by a fixed constant, so roleCTime is never zero
 		// or negative.
@@ -195,12 +195,11 @@ public sealed class CommonSdk : UnityAllSceneSingleton<CommonSdk>
 		gameinfo.put("partyName", allianceName);
 		gameinfo.put("roleCTime", createTime);
 		gameinfo.put("roleLevelMTime", levelUpTime);
-		using (AndroidJavaClass androidJavaClass = new UnityEngine.AndroidJavaClass("com.unity3d.player.UnityPlayer"))
+		using (AndroidJavaClass androidJavaClass = new AndroidJavaClass("com.unity3d.player.UnityPlayer"))
 		{
-			using (AndroidJavaObject androidJavaObject = androidJavaClass.GetStatic<UnityEngine.AndroidJavaObject>("currentActivity"))
+			using (AndroidJavaObject androidJavaObject = androidJavaClass.GetStatic<AndroidJavaObject>("currentActivity"))
 			{
-				int num = stype;
-				switch (num)
+				switch (stype)
 				{
 				case 1:
 					setRoleData(androidJavaObject.GetRawObject(), userId.ToString(), userName, level.ToString(), zoneId.ToString(), serverName);
@@ -226,11 +225,11 @@ public sealed class CommonSdk : UnityAllSceneSingleton<CommonSdk>
 	{
 		if (result.Equals("success"))
 		{
-			Debug.Log((object)"成功");
+			Debug.Log("成功");
 		}
 		else
 		{
-			Debug.Log((object)"失败");
+			Debug.Log("失败");
 		}
 	}
 
@@ -240,22 +239,22 @@ public sealed class CommonSdk : UnityAllSceneSingleton<CommonSdk>
 	/// </summary>
 	private void PayResult(string result)
 	{
-		Debug.Log((object)("------------PayResult=" + result));
-		SFJSONObject sFJSONObject = new SFJSONObject(result);
-		string text = (string)sFJSONObject.get("result");
-		string text2 = (string)sFJSONObject.get("data");
-		if ("0" == text)
+		Debug.Log("------------PayResult=" + result);
+		SFJSONObject json = new SFJSONObject(result);
+		string code = (string)json.get("result");
+		string data = (string)json.get("data");
+		if ("0" == code)
 		{
-			loginResult = "pay result = pay success " + text2;
+			loginResult = "pay result = pay success " + data;
 			UnityAllSceneSingleton<GameManager>.Instance.RefreshUiOfsdk("0");
 		}
-		else if ("1" == text)
+		else if ("1" == code)
 		{
-			loginResult = "pay result = pay failure" + text2;
+			loginResult = "pay result = pay failure" + data;
 		}
-		else if ("2" == text)
+		else if ("2" == code)
 		{
-			loginResult = "pay result = pay order No" + text2;
+			loginResult = "pay result = pay order No" + data;
 		}
 	}
 
@@ -265,54 +264,54 @@ public sealed class CommonSdk : UnityAllSceneSingleton<CommonSdk>
 	/// </summary>
 	private void LoginResult(string result)
 	{
-		SFJSONObject sFJSONObject = new SFJSONObject(result);
-		string text = (string)sFJSONObject.get("result");
-		string text2 = (string)sFJSONObject.get("customParams");
-		Debug.Log((object)("LoginResult: " + result));
-		if ("0" == text)
+		SFJSONObject json = new SFJSONObject(result);
+		string code = (string)json.get("result");
+		string customParams = (string)json.get("customParams");
+		Debug.Log("LoginResult: " + result);
+		if ("0" == code)
 		{
-			loginResult = "login result = logout" + text2;
+			loginResult = "login result = logout" + customParams;
 			user = null;
 			// In debug mode bLogined survives a logout.
 			if (!isDebug)
 			{
-				CommonSdk.bLogined = false;
+				bLogined = false;
 			}
-			Debug.Log((object)"LoginOut111");
+			Debug.Log("LoginOut111");
 			if (isLogin)
 			{
-				Debug.Log((object)"LoginOut222");
+				Debug.Log("LoginOut222");
 				UnityAllSceneSingleton<GameManager>.Instance.ReInitAfter();
-				Debug.Log((object)"LoginOut333");
+				Debug.Log("LoginOut333");
 			}
 		}
-		else if ("1" == text)
+		else if ("1" == code)
 		{
-			SFJSONObject sFJSONObject2 = (SFJSONObject)sFJSONObject.get("userinfo");
-			if (sFJSONObject2 != null)
+			SFJSONObject userInfo = (SFJSONObject)json.get("userinfo");
+			if (userInfo != null)
 			{
 				// Throws if "id" is missing or not numeric.
-				long num = long.Parse((string)sFJSONObject2.get("id"));
-				string text3 = (string)sFJSONObject2.get("channelid");
-				string text4 = (string)sFJSONObject2.get("channeluserid");
-				string text5 = (string)sFJSONObject2.get("username");
-				string text6 = (string)sFJSONObject2.get("token");
-				string productCode = (string)sFJSONObject2.get("productcode");
-				user = new SFOnlineUser(num, text3, text4, text5, text6, productCode);
-				Debug.Log((object)("## id:" + num + " channelId:" + text3 + " ChannelUserId:" + text4 + " UserName:" + text5));
-				Singleton<MainCharacter>.Instance.SetYJLoginData(productCode, text3, text4, text6);
+				long id = long.Parse((string)userInfo.get("id"));
+				string channelId = (string)userInfo.get("channelid");
+				string channelUserId = (string)userInfo.get("channeluserid");
+				string userName = (string)userInfo.get("username");
+				string token = (string)userInfo.get("token");
+				string productCode = (string)userInfo.get("productcode");
+				user = new SFOnlineUser(id, channelId, channelUserId, userName, token, productCode);
+				Debug.Log("## id:" + id + " channelId:" + channelId + " ChannelUserId:" + channelUserId + " UserName:" + userName);
+				Singleton<MainCharacter>.Instance.SetYJLoginData(productCode, channelId, channelUserId, token);
 				if (!isLogin)
 				{
 					LuaBridge.Invoke("OnSdkCallBack", 1);
 				}
 				isLogin = true;
 			}
-			loginResult = "login result = login success" + text2;
+			loginResult = "login result = login success" + customParams;
 		}
-		else if ("2" == text)
+		else if ("2" == code)
 		{
 			isLogin = false;
-			loginResult = "login result = login failed" + text2;
+			loginResult = "login result = login failed" + customParams;
 			LuaBridge.Invoke("OnSdkCallBack", 2);
 		}
 	}
@@ -322,17 +321,17 @@ public sealed class CommonSdk : UnityAllSceneSingleton<CommonSdk>
 	/// </summary>
 	private void ExitResult(string result)
 	{
-		Debug.Log((object)("------------ExitResult=" + result));
-		SFJSONObject sFJSONObject = new SFJSONObject(result);
-		string code = (string)sFJSONObject.get("result");
-		string text = (string)sFJSONObject.get("data");
+		Debug.Log("------------ExitResult=" + result);
+		SFJSONObject json = new SFJSONObject(result);
+		string code = (string)json.get("result");
+		string data = (string)json.get("data");
 		if ("0" == code)
 		{
-			if (text.Equals("true"))
+			if (data.Equals("true"))
 			{
 				Application.Quit();
 			}
-			else if (text.Equals("false"))
+			else if (data.Equals("false"))
 			{
 			}
 		}
@@ -348,21 +347,11 @@ public sealed class CommonSdk : UnityAllSceneSingleton<CommonSdk>
 	protected override void Awake()
 	{
 		base.Awake();
-		string name = base.gameObject.name;
 		goodName = PlayerPrefs.GetString("goodName", string.Empty);
 		money = PlayerPrefs.GetInt("money", 0);
-		string text = PlayerPrefs.GetString("goodid", string.Empty);
-		string text2 = PlayerPrefs.GetString("remain", string.Empty);
-		int num;
-		if (PlayerPrefs.GetInt("login", 0) == 0)
-		{
-			num = 0;
-		}
-		else
-		{
-			num = 1;
-		}
-		CommonSdk.bLogined = num != 0;
+		string goodId = PlayerPrefs.GetString("goodid", string.Empty);
+		string remain = PlayerPrefs.GetString("remain", string.Empty);
+		bLogined = PlayerPrefs.GetInt("login", 0) != 0;
 		// desc and paytype are restored only when both a good name and a non-zero money were
 		// saved.
 		if (goodName.Equals(string.Empty) || money == 0)
@@ -380,12 +369,12 @@ public sealed class CommonSdk : UnityAllSceneSingleton<CommonSdk>
 		// elsewhere.
 		if (Application.platform == RuntimePlatform.Android)
 		{
-			using (AndroidJavaClass androidJavaClass = new UnityEngine.AndroidJavaClass("com.unity3d.player.UnityPlayer"))
+			using (AndroidJavaClass androidJavaClass = new AndroidJavaClass("com.unity3d.player.UnityPlayer"))
 			{
-				using (AndroidJavaObject androidJavaObject = androidJavaClass.GetStatic<UnityEngine.AndroidJavaObject>("currentActivity"))
+				using (AndroidJavaObject androidJavaObject = androidJavaClass.GetStatic<AndroidJavaObject>("currentActivity"))
 				{
-					Debug.Log((object)"Begin to setloginListener");
-					setLoginListener(androidJavaObject.GetRawObject(), base.gameObject.name, "LoginResult");
+					Debug.Log("Begin to setloginListener");
+					setLoginListener(androidJavaObject.GetRawObject(), gameObject.name, "LoginResult");
 				}
 			}
 		}
@@ -415,8 +404,7 @@ public sealed class CommonSdk : UnityAllSceneSingleton<CommonSdk>
 		// In debug mode orders are not tracked at all.
 		if (!isDebug)
 		{
-			OderId oderId;
-			oderId = new OderId
+			OderId oderId = new OderId
 			{
 				retry = 0,
 				orderId = orderId
@@ -469,12 +457,12 @@ public sealed class CommonSdk : UnityAllSceneSingleton<CommonSdk>
 			oderId = (OderId)orderIds[0];
 			oderId.retry++;
 			orderIds[0] = oderId;
-			string str = createQueryURL(oderId.orderId);
+			string url = createQueryURL(oderId.orderId);
 			// With no logged-in user no URL can be built, and the head order is removed.
-			if (str == null)
+			if (url == null)
 			{
 				orderIds.RemoveAt(0);
-				Debug.Log((object)("user had payed oderId:" + oderId.orderId));
+				Debug.Log("user had payed oderId:" + oderId.orderId);
 			}
 			if (orderIds.Count != 0)
 			{
@@ -487,11 +475,11 @@ public sealed class CommonSdk : UnityAllSceneSingleton<CommonSdk>
 	/// Synchronous: blocks the calling thread until the download ends, and throws on network
 	/// errors. The body is decoded as UTF-8.
 	/// </summary>
-	public static string executeHttpGet(string str)
+	public static string executeHttpGet(string url)
 	{
 		using (WebClient webClient = new WebClient())
 		{
-			byte[] bytes = webClient.DownloadData(str);
+			byte[] bytes = webClient.DownloadData(url);
 			return Encoding.UTF8.GetString(bytes);
 		}
 	}
@@ -507,15 +495,15 @@ public sealed class CommonSdk : UnityAllSceneSingleton<CommonSdk>
 		{
 			return string.Empty;
 		}
-		byte[] array = new byte[mHex.Length / 2];
+		byte[] bytes = new byte[mHex.Length / 2];
 		for (int i = 0; i < mHex.Length; i += 2)
 		{
-			if (!byte.TryParse(mHex.Substring(i, 2), NumberStyles.HexNumber, null, out array[i / 2]))
+			if (!byte.TryParse(mHex.Substring(i, 2), NumberStyles.HexNumber, null, out bytes[i / 2]))
 			{
-				array[i / 2] = 0;
+				bytes[i / 2] = 0;
 			}
 		}
-		return Encoding.Default.GetString(array);
+		return Encoding.Default.GetString(bytes);
 	}
 
 	/// <summary>
@@ -540,14 +528,14 @@ public sealed class CommonSdk : UnityAllSceneSingleton<CommonSdk>
 		{
 			// Bytes of 0x80 and up map to non-ASCII chars, which the pattern rejects, so they are
 			// always escaped.
-			string text = Convert.ToChar(bytes[i]).ToString();
-			if (!regex.IsMatch(text))
+			string ch = Convert.ToChar(bytes[i]).ToString();
+			if (!regex.IsMatch(ch))
 			{
 				stringBuilder.Append("%" + bytes[i].ToString("x2"));
 			}
 			else
 			{
-				stringBuilder.Append(text);
+				stringBuilder.Append(ch);
 			}
 		}
 		return stringBuilder.ToString();
