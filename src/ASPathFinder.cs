@@ -26,12 +26,12 @@ public class ASNode
 	}
 }
 ////链接式构建链表
-internal class ASNode2
+internal class ASLink
 {
     public ASNode me;
-    public ASNode2 next;
+    public ASLink next;
 
-	public ASNode2()
+	public ASLink()
 	{
 		me = null;
 		next = null;
@@ -43,16 +43,16 @@ internal class ASNode2
 /// </summary>
 internal class ASList
 {
-    protected ASNode2 mListHead;
+    protected ASLink mListHead;
 
     public ASList()
     {
-        mListHead = new ASNode2();
+        mListHead = new ASLink();
     }
 
     public void Clear()
     {
-        ASNode2 cur;
+        ASLink cur;
         while (mListHead.next != null)
         {
             cur = mListHead.next;
@@ -63,8 +63,8 @@ internal class ASList
 
     public ASNode Remove(int x, int y)
     {
-        ASNode2 cur = mListHead.next;
-        ASNode2 prev = mListHead;
+        ASLink cur = mListHead.next;
+        ASLink prev = mListHead;
 
         while (cur != null)
         {
@@ -89,8 +89,8 @@ internal class ASList
     /// </summary>
     public void Resort(int x, int y)
     {
-        ASNode2 cur = mListHead.next;
-        ASNode2 prev = mListHead;
+        ASLink cur = mListHead.next;
+        ASLink prev = mListHead;
         ASNode node = null;
 
         while (cur != null)
@@ -117,9 +117,9 @@ internal class ASList
     /// <summary>
     /// Returns the link rather than the node, or null when the cell is absent.
     /// </summary>
-    public ASNode2 Exists(int x, int y)
+    public ASLink Exists(int x, int y)
     {
-        ASNode2 cur = mListHead.next;
+        ASLink cur = mListHead.next;
 
         while (cur != null)
         {
@@ -149,7 +149,7 @@ internal class ASList
 
         ASNode node = mListHead.next.me;
 
-        ASNode2 newNode = mListHead.next.next;
+        ASLink newNode = mListHead.next.next;
         mListHead.next = newNode;
 
         return node;
@@ -157,8 +157,8 @@ internal class ASList
 
     public void Push(ASNode node)
     {
-        ASNode2 cur = mListHead.next;
-        ASNode2 prev = mListHead;
+        ASLink cur = mListHead.next;
+        ASLink prev = mListHead;
         // Strict > puts a new node ahead of existing entries with equal f, so ties go to the
         // newest node.
         while (cur != null && node.f > cur.me.f)
@@ -167,7 +167,7 @@ internal class ASList
             cur = cur.next;
         }
 
-        ASNode2 newNode = new ASNode2();
+        ASLink newNode = new ASLink();
         newNode.me = node;
         newNode.next = cur;
 
@@ -396,8 +396,8 @@ public class AStarPathFinder
         }
 
 
-        ASNode2 opne = mOpenList.Exists(x, y);
-        ASNode2 closed = mClosedList.Exists(x, y);
+        ASLink opne = mOpenList.Exists(x, y);
+        ASLink closed = mClosedList.Exists(x, y);
         bool inOpne = opne != null;
         bool inClosed = closed != null;
         // A closed cell is never revisited, even if a cheaper route to it appears.

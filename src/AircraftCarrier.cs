@@ -131,8 +131,7 @@ public class AircraftCarrier : BattleShip
 
     public PlaneStand GetPlaneStand(uint ThisID)
     {
-        PlaneStand u = _planeStands.Find(i => i.ThisID ==ThisID);
-        return u;
+        return _planeStands.Find(i => i.ThisID ==ThisID);
     }
 
     public override void LoadData()
@@ -208,9 +207,7 @@ public class AircraftCarrier : BattleShip
 				break;
 		}
 
-		bool isFull = !isNotFull;
-
-		return isFull;
+		return !isNotFull;
 	}
 
 	/// <summary>

@@ -163,7 +163,7 @@ public class GameManager: UnityAllSceneSingleton<GameManager>//MonoBehaviour, II
     public void LoginGameCenter()
     {
         ILocalUser user = Social.localUser;
-        user.Authenticate((Action<bool>)((bool bSuccess) =>
+        user.Authenticate((bool bSuccess) =>
             {
                 if (bSuccess)
                 {
@@ -180,7 +180,7 @@ public class GameManager: UnityAllSceneSingleton<GameManager>//MonoBehaviour, II
                     Debug.Log("Social.localUser.Authenticat fail!");
                     LuaBridge.Invoke("OnLoginGameCenter", false);
                 }
-            }));
+            });
     }
             
 	// 检查是否登录
@@ -673,7 +673,7 @@ public class GameManager: UnityAllSceneSingleton<GameManager>//MonoBehaviour, II
                         JsonData ids = JsonMapper.ToObject(_UserTokenInfo.areaids);
                         for (int i = 0; i < ids.Count; i++)
                         {
-                            _zoneIDs.Add((int)(int.Parse(ids[i].ToString())));
+                            _zoneIDs.Add(int.Parse(ids[i].ToString()));
                         }
                     }
                 }
@@ -881,7 +881,7 @@ public class GameManager: UnityAllSceneSingleton<GameManager>//MonoBehaviour, II
 
     public void ReInitAfter()
     {
-        StartCoroutine(_AAA());
+        StartCoroutine(ReInitAfterDelay());
     }
 
 	public void SetEasyTouchAutoUpdateUI(int value)
@@ -890,7 +890,7 @@ public class GameManager: UnityAllSceneSingleton<GameManager>//MonoBehaviour, II
 		EasyTouch.SetAutoUpdateUI(open);
 	}
 
-    private IEnumerator _AAA()
+    private IEnumerator ReInitAfterDelay()
     {
         yield return new WaitForSeconds(0.1f);
         ReInit();
@@ -1214,16 +1214,13 @@ public class GameManager: UnityAllSceneSingleton<GameManager>//MonoBehaviour, II
     private string GetExtenalIpAddress_0()
     {
         string url = "http://www.3322.org/dyndns/getip";
-        string result = string.Empty;
 
         WebClient client = new WebClient();
         client.Encoding = System.Text.Encoding.Default;
         string rt = client.DownloadString(url);
         client.Dispose();
 
-        result = rt;
-
-        return result;
+        return rt;
     }
 
     public string GetExtenalIpAddress()

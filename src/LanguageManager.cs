@@ -144,121 +144,119 @@ public class LanguageManager : XGameEngine.UnityAllSceneSingleton<LanguageManage
 	{
 		
 		
-		// The stored value is not used; only the presence of the key decides whether first-run
-		// detection happens.
-		int firstRun = PlayerPrefs.GetInt("firstRun");
+		// Only the presence of the key decides whether first-run detection happens.
 		if(!PlayerPrefs.HasKey("firstRun"))
 		{
 			// Detection matches by substring on the enum name.
-			string abc=Application.systemLanguage.ToString();
+			string systemLanguage = Application.systemLanguage.ToString();
 			
-            Util.Log("系统语言--" + abc);
+            Util.Log("系统语言--" + systemLanguage);
             // The plain "Chinese" language counts as simplified; traditional is tested below.
-            if (abc.Contains("ChineseSimplified") || abc == "Chinese")
+            if (systemLanguage.Contains("ChineseSimplified") || systemLanguage == "Chinese")
             {
                 CurrentLanguage = SystemLanguage.ChineseSimplified;
 
                 PlayerPrefs.SetInt("firstRun", 1);
                 // On first run the raw system language name is returned, e.g.
                 // "ChineseTraditional", which can differ from the language just stored.
-                return abc;
+                return systemLanguage;
             }
-            if (abc.Contains("ChineseTraditional"))
+            if (systemLanguage.Contains("ChineseTraditional"))
             {
                 CurrentLanguage = SystemLanguage.ChineseTraditional;
                 PlayerPrefs.SetInt("firstRun", 1);
-                return abc;
+                return systemLanguage;
             }
 
-			if(abc.Contains("German"))
+			if(systemLanguage.Contains("German"))
 			{
 				CurrentLanguage = SystemLanguage.German;
 				
 				PlayerPrefs.SetInt("firstRun",1);
-				return abc;
+				return systemLanguage;
 			}		
 			
 			
-			if(abc.Contains("French"))
+			if(systemLanguage.Contains("French"))
 			{
 				CurrentLanguage = SystemLanguage.French;
 				
 				PlayerPrefs.SetInt("firstRun",1);
-				return abc;
+				return systemLanguage;
 			}
 			
 			
-			if(abc.Contains("Portuguese"))
+			if(systemLanguage.Contains("Portuguese"))
 			{
 				CurrentLanguage = SystemLanguage.Portuguese;
 				
 				PlayerPrefs.SetInt("firstRun",1);
-				return abc;
+				return systemLanguage;
 			}
 
-            if (abc.Contains("Japanese"))
+            if (systemLanguage.Contains("Japanese"))
             {
                 CurrentLanguage = SystemLanguage.Japanese;
 
                 PlayerPrefs.SetInt("firstRun", 1);
-                return abc;
+                return systemLanguage;
             }
 
-            if (abc.Contains("Thai"))
+            if (systemLanguage.Contains("Thai"))
             {
                 CurrentLanguage = SystemLanguage.Thai;
 
                 PlayerPrefs.SetInt("firstRun", 1);
-                return abc;
+                return systemLanguage;
             }
 
-            if (abc.Contains("Turkish"))
+            if (systemLanguage.Contains("Turkish"))
             {
                 CurrentLanguage = SystemLanguage.Turkish;
 
                 PlayerPrefs.SetInt("firstRun", 1);
-                return abc;
+                return systemLanguage;
             }
 
-            if (abc.Contains("Spanish"))
+            if (systemLanguage.Contains("Spanish"))
             {
                 CurrentLanguage = SystemLanguage.Spanish;
 
                 PlayerPrefs.SetInt("firstRun", 1);
-                return abc;
+                return systemLanguage;
             }
 
-            if (abc.Contains("Italian"))
+            if (systemLanguage.Contains("Italian"))
             {
                 CurrentLanguage = SystemLanguage.Italian;
 
                 PlayerPrefs.SetInt("firstRun", 1);
-                return abc;
+                return systemLanguage;
             }
 
-            if (abc.Contains("Indonesian"))
+            if (systemLanguage.Contains("Indonesian"))
             {
                 CurrentLanguage = SystemLanguage.Indonesian;
 
                 PlayerPrefs.SetInt("firstRun", 1);
-                return abc;
+                return systemLanguage;
             }
 
-            if (abc.Contains("Vietnamese"))
+            if (systemLanguage.Contains("Vietnamese"))
             {
                 CurrentLanguage = SystemLanguage.Vietnamese;
 
                 PlayerPrefs.SetInt("firstRun", 1);
-                return abc;
+                return systemLanguage;
             }
 
 
-            if (abc.Contains("Russian"))
+            if (systemLanguage.Contains("Russian"))
             {
                 CurrentLanguage = SystemLanguage.Russian;
 
                 PlayerPrefs.SetInt("firstRun", 1);
-                return abc;
+                return systemLanguage;
             }
 
             // Any unlisted system language is stored as English and still marks first run done, so

@@ -25,14 +25,14 @@ public class ShipMoveInfo
     {
         // A ship accelerating faster than the formation moves ahead (AddSpeed), a slower one falls
         // behind (SubSpeed), an equal one stays put.
-        var moveType = ship_acceleration.CompareTo(ship_formation_acceleration);
+        var order = ship_acceleration.CompareTo(ship_formation_acceleration);
 
-        if (moveType == 0)
+        if (order == 0)
         {
             acceleration = 0;
             shipMoveType = MoveType.ConstantSpeed;
         }
-        else if (moveType > 0)
+        else if (order > 0)
         {
             shipMoveType = MoveType.AddSpeed;
         }
@@ -88,8 +88,6 @@ public class ShipMoveInfo
 
     public float GetDistance(float dt)
     {
-        var result = 0f;
-
         // Going out, the offset stops at ±distance; coming back, it stops at 0. Stopped, it stays.
         if (IsMoving())
             deltaDis += curSpeed * dt + acceleration * dt * dt * 0.5f;
@@ -133,8 +131,6 @@ public class ShipMoveInfo
             }
         }
 
-        result = deltaDis;
-
-        return result;
+        return deltaDis;
     }
 }

@@ -7,18 +7,18 @@ namespace Common
 	{
 		public static string EncodeBase64(Encoding encode, string source)
 		{
-			string text = string.Empty;
+			string encoded = string.Empty;
 			// GetBytes sits outside the try, so a null source throws instead of falling back.
 			byte[] bytes = encode.GetBytes(source);
 			try
 			{
-				text = Convert.ToBase64String(bytes);
+				encoded = Convert.ToBase64String(bytes);
 			}
 			catch
 			{
-				text = source;
+				encoded = source;
 			}
-			return text;
+			return encoded;
 		}
 
 		public static string EncodeBase64(string source)
@@ -26,26 +26,24 @@ namespace Common
 			return EncodeBase64(Encoding.UTF8, source);
 		}
 
-		public static string DecodeBase64(Encoding encode, string result)
+		public static string DecodeBase64(Encoding encode, string source)
 		{
-			string result2 = string.Empty;
 			// Invalid Base64 throws here. Only a failure of the text decode returns the input
 			// unchanged.
-			byte[] bytes = Convert.FromBase64String(result);
+			byte[] bytes = Convert.FromBase64String(source);
 			try
 			{
-				result2 = encode.GetString(bytes);
-				return result2;
+				return encode.GetString(bytes);
 			}
 			catch
 			{
-				return result;
+				return source;
 			}
 		}
 
-		public static string DecodeBase64(string result)
+		public static string DecodeBase64(string source)
 		{
-			return DecodeBase64(Encoding.UTF8, result);
+			return DecodeBase64(Encoding.UTF8, source);
 		}
 	}
 }

@@ -108,12 +108,12 @@ namespace XGameEngine
                 throw new InvalidDataException("packet length is smaller than the packet header");
             if (rawPackData.Length < packageLength)  return null;
             byte[] packData = null;
-            byte puzzleByte = BigEndianUIntHelper.ParseToByte(rawPackData, 4);
-            if (puzzleByte == 0x01)
+            byte compressedFlag = BigEndianUIntHelper.ParseToByte(rawPackData, 4);
+            if (compressedFlag == 0x01)
             {
                 packData = LZMAUtility.DecompressToStream(rawPackData, (int)packageLength, PackHeaderLength);
             }
-            else if (puzzleByte == CompressType)
+            else if (compressedFlag == CompressType)
             {
                 packData = ZlibUtility.deCompressBytes(rawPackData, (int)packageLength, PackHeaderLength);
             }
@@ -134,7 +134,7 @@ namespace XGameEngine
             if (_RawDataContent == null) return;
             if (_ProtoClassName == null || _ProtoClassName == string.Empty)
             {
-                _ProtoClassName = Encoding.UTF8.GetString(_RawDataContent, 0, Math.Min((int)C_ClassNameSize, _RawDataContent.Length)).TrimEnd(new char[1]);
+                _ProtoClassName = Encoding.UTF8.GetString(_RawDataContent, 0, Math.Min(C_ClassNameSize, _RawDataContent.Length)).TrimEnd('\0');
             }
         }
 
@@ -150,11 +150,11 @@ namespace XGameEngine
 
             //action name 32byte, a longer name cut to its first 32 bytes
             var proto_NameBytes = Encoding.UTF8.GetBytes(_ProtoClassName);
-            byte[] array_ = new byte[C_ClassNameSize];
-            Array.Clear(array_, 0, C_ClassNameSize);
-            Array.Copy(proto_NameBytes, array_, Math.Min(proto_NameBytes.Length, C_ClassNameSize));
+            byte[] nameField = new byte[C_ClassNameSize];
+            Array.Clear(nameField, 0, C_ClassNameSize);
+            Array.Copy(proto_NameBytes, nameField, Math.Min(proto_NameBytes.Length, C_ClassNameSize));
 
-            rawContent.Write(array_, 0, array_.Length);
+            rawContent.Write(nameField, 0, nameField.Length);
 
             //body
             rawContent.Write(protoObj, 0, protoObj.Length);
@@ -162,7 +162,7 @@ namespace XGameEngine
             //compressedFlag
             byte[] contentBody = rawContent.ToArray();
 
-            byte compressedFlag = (byte)0x00;
+            byte compressedFlag = 0x00;
 
             if (contentBody.Length > CompressLimit)
             {
@@ -180,13 +180,12 @@ namespace XGameEngine
 
             uint subPobytelength = (uint)contentBody.Length;
             uint bytelength = (uint)(PackHeaderLength + subPobytelength);
-            int Size = (int)bytelength;
-            MemoryStream ms = new MemoryStream(Size);
+            MemoryStream ms = new MemoryStream((int)bytelength);
             //package length
             ms.Write(BigEndianUIntHelper.ToBytes(bytelength), 0, 4);
             //compressed bytes flag
             ms.WriteByte(compressedFlag);
-            byte puzzlebyte = (byte)0;
+            byte puzzlebyte = 0;
             ms.WriteByte(puzzlebyte);
             //proto content
             ms.Write(contentBody, 0, (int)subPobytelength);
