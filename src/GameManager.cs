@@ -168,11 +168,11 @@ public class GameManager: UnityAllSceneSingleton<GameManager>//MonoBehaviour, II
                 if (bSuccess)
                 {
                     Debug.Log("Social.localUser.Authenticat success!");
-                    string id = 
+                    string userInfo = 
                         "Username: " + Social.localUser.userName +
                         "\nUser ID: " + Social.localUser.id +
                         "\nIsUnderage: " + Social.localUser.underage;
-                    Debug.Log(id);
+                    Debug.Log(userInfo);
                     LuaBridge.Invoke("OnLoginGameCenter", true);
                 }
                 else

@@ -65,7 +65,7 @@ namespace XGameEngine
 
         public short Seqnum
         {
-            get { short now = m_seqnum; return now; }
+            get { return m_seqnum; }
         }
 
         public bool Connected

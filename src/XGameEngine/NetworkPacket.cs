@@ -122,8 +122,7 @@ namespace XGameEngine
                 packData = new byte[packageLength - PackHeaderLength];
                 Array.Copy(rawPackData, PackHeaderLength, packData, 0, packageLength - PackHeaderLength);
             }
-            NetworkPacket np = new NetworkPacket(packData);
-            return np;
+            return new NetworkPacket(packData);
         }
 
         /// <summary>
